@@ -63,13 +63,13 @@ namespace PCDEMO
                     // shown as received text.
                     switch (d.Tip)
                     {
-                        case IndikatorCozumleyici.cProtokol.DegiskenTip.D_tip.D_AGIRLIK:
+                        case IndikatorCozumleyici.cProtokol.DegiskenTip.D_tip.D_brut:
                             lblAgirlik.Text = d.SimdikiDeger;
                             break;
-                        case IndikatorCozumleyici.cProtokol.DegiskenTip.D_tip.D_BIRIM:
+                        case IndikatorCozumleyici.cProtokol.DegiskenTip.D_tip.D_birim:
                             lblBirim.Text = d.SimdikiDeger;
                             break;
-                        case IndikatorCozumleyici.cProtokol.DegiskenTip.D_tip.D_DENGE:
+                        case IndikatorCozumleyici.cProtokol.DegiskenTip.D_tip.D_durum:
                             lblDenge.Text = d.SimdikiDeger;
                             break;
                     }
