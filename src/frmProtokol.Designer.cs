@@ -226,10 +226,15 @@ namespace PCDEMO
 
             Genel.TEMGenel_THIS.TEMRegistery.WriteKey(Genel.TEMGenel_THIS.TEMRegistery.UygulamaTamYol, "CheckSum", chkcheckSum.Checked.ToString());
             Program.icozumle.Protokol.ChecksumKontrol = chkcheckSum.Checked;
+
+            Program.mysetting.IDKontrol = chkID.Checked;
+            Program.mysetting.ChkSumKontrol = chkcheckSum.Checked;
+            Program.mysetting.Save();
         }
 
         private void chkYeniKanitBicimi_CheckedChanged(object sender, EventArgs e)
         {
+            Program.mysetting.YeniBicim = chkYeniKanitBicimi.Checked;
             Program.mysetting.Save();
         }
 
