@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace PCDEMO
@@ -13,8 +14,9 @@ namespace PCDEMO
         private void frmHakkinda_Load(object sender, EventArgs e)
         {
             Program.fana.KAGuncelle(this);
-            lblUrun.Text = Application.ProductName;
-            lblSurum.Text = Application.ProductVersion;
+            Assembly program = typeof(frmHakkinda).Assembly;
+            lblUrun.Text = ((AssemblyProductAttribute)Attribute.GetCustomAttribute(program, typeof(AssemblyProductAttribute))).Product;
+            lblSurum.Text = program.GetName().Version.ToString();
         }
     }
 }

@@ -108,7 +108,7 @@ namespace PCDEMO.Tests
     /// <summary>The indicator stand-in of stubs/, run once for all tests.</summary>
     static class Indikator
     {
-        internal const string Port = "/dev/ttyUSB97";
+        internal static readonly string Port = "/dev/ttyUSB97";
         static Process islem;
         static BlockingCollection<string> satirlar = new BlockingCollection<string>();
 
@@ -142,11 +142,14 @@ namespace PCDEMO.Tests
         /// <summary>The stand-in's next printed line that contains the text.</summary>
         internal static string Satir(string icerik)
         {
-            string satir;
+            string satir, atlanan = "";
             while (satirlar.TryTake(out satir, 5000))
+            {
                 if (satir.Contains(icerik))
                     return satir;
-            throw new TimeoutException("stand-in printed no line with " + icerik);
+                atlanan += "\n" + satir;
+            }
+            throw new TimeoutException("stand-in printed no line with " + icerik + ", only:" + atlanan);
         }
     }
 
@@ -198,10 +201,13 @@ namespace PCDEMO.Tests
     {
         internal frmAna Ana;
 
-        internal Oturum(string port = Indikator.Port, string protokolDosyasi = null)
+        internal Oturum(string port = "", string protokolDosyasi = null)
         {
             Genel.TEMGenel_THIS.TEMRegistery.UYG_ANAHTAR = @"SOFTWARE\TEMsettings\PCDemoTest";
             Program.mysetting = new Properties.Settings();
+            // "" is the indicator stand-in's port, null none.
+            if (port == "")
+                port = Indikator.Port;
             Program.icozumle = port == null ? null : new IndikatorCozumleyici.Cozumleyici(port, protokolDosyasi ?? Yardimci.ProtokolDosyasi);
             // A closed main window stops every main window's UI thread; this run starts anew.
             typeof(frmAna).GetField("exitThread", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
