@@ -1,6 +1,5 @@
 using System;
 using System.IO.Ports;
-using System.Text;
 using System.Threading;
 
 namespace IndikatorCozumleyici
@@ -73,7 +72,7 @@ namespace IndikatorCozumleyici
 
         public void SendData(string veri)
         {
-            SendData(Encoding.GetEncoding(28591).GetBytes(veri));
+            SendData(cProtokol.latin1.GetBytes(veri));
         }
 
         public void SendData(byte[] veri)

@@ -97,7 +97,8 @@ namespace IndikatorCozumleyici
 
         List<PaketGrup> gruplar = new List<PaketGrup>();
         List<byte> tampon = new List<byte>();
-        static Encoding latin1 = Encoding.GetEncoding(28591);
+        // One byte, one character: what is sent and what is cut from a line agree byte for byte.
+        internal static Encoding latin1 = Encoding.GetEncoding(28591);
 
         public cProtokol(string protokolDosyasi)
         {
