@@ -552,9 +552,12 @@ namespace PCDEMO
 
         private void cMenu_OncekiBoyut_Click(object sender, EventArgs e)
         {
+            // Mono raises Resize during Show() while WindowState still reads Minimized.
+            this.Resize -= frmAna_Resize;
             notifyicon.Remove();
             this.Show();
             this.WindowState = FormWindowState.Normal;
+            this.Resize += frmAna_Resize;
         }
 
         private void cMenu_Cikis_Click(object sender, EventArgs e)

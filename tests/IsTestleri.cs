@@ -443,6 +443,10 @@ namespace PCDEMO.Tests
                 Assert.True(ikon.Visible);
                 Assert.Same(o.Al<ContextMenuStrip>("cMenu"), ikon.ContextMenuStrip);
 
+                Tikla(o.Al<ToolStripItem>("cMenu_OncekiBoyut"));
+                Assert.True(Yardimci.Bekle(() => o.Ana.Visible && o.Ana.WindowState == FormWindowState.Normal));
+                Assert.False(ikon.Visible);
+
                 Thread ui = o.Al<Thread>("uiThread");
                 Tikla(o.Al<ToolStripItem>("cMenu_Cikis"));
                 Assert.True(o.Ana.IsDisposed);
