@@ -15,6 +15,12 @@ namespace PCDEMO
 
         NotifyIcon ikon = new NotifyIcon();
 
+        internal NotifyIconEx()
+        {
+            // The icon leaves the tray when the program ends; under Mono a NotifyIcon still shown then fails in its finalizer.
+            Application.ApplicationExit += delegate { ikon.Dispose(); };
+        }
+
         internal string Text
         {
             get { return ikon.Text; }
