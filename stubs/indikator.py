@@ -2,13 +2,15 @@
 """Indicator stand-in, not part of PC DEMO: plays one weighing indicator on a pseudo-terminal.
 
 The pty is linked under a port name that Mono's SerialPort.GetPortNames() lists (--port,
-/dev/ttyUSB0 by default). Type a gross weight at the prompt. The stand-in keeps its number (--no),
+/dev/ttyUSB0 by default). Type a gross weight at the prompt, or F (the print key) to send the
+weighing group unasked, as KEY16 does. The stand-in keeps its number (--no),
 zero, tare, unit, a ticket (fis) counter and one proof record for each weighing that it sends.
 It answers, in the format of src/protokol.xml, with a checksum byte before each CR LF:
   W<no> / W        the weighing group (lines W1, W2, W3)
   KEY17 / KEY32 / KEY16 + checksum byte: tare / zero / send; then the weighing group
   K<no> / K        its proof records (K1 lines)
 A request for another number, and a key whose checksum byte is wrong, get no answer.
+When its standard input closes, the stand-in ends and removes its link.
 Mono needs stubs/ptyioctl.so preloaded to open a pty (see that file).
 """
 import argparse
@@ -95,7 +97,11 @@ def main():
                 if kaynak is sys.stdin:
                     giris = sys.stdin.readline()
                     if not giris:
-                        girisler.remove(sys.stdin)
+                        return
+                    if giris.strip() in ("F", "f"):
+                        cevap = indikator.tartim()
+                        print("F -> %d bayt" % len(cevap), flush=True)
+                        os.write(ana, cevap)
                         continue
                     try:
                         indikator.ham = float(giris.strip().replace(",", "."))

@@ -128,7 +128,7 @@ namespace PCDEMO.Tests
             BlockingCollection<string> kuyruk = satirlar;
             islem.OutputDataReceived += (s, e) => { if (e.Data != null) kuyruk.Add(e.Data); };
             islem.BeginOutputReadLine();
-            AppDomain.CurrentDomain.ProcessExit += delegate { islem.Kill(); };
+            // The stand-in ends, and removes its link, when the test host ends and so closes its standard input.
             Satir("hazır");
         }
 
