@@ -188,7 +188,7 @@ namespace PCDEMO
 
         private void lstIndikatorler_Click(object sender, EventArgs e)
         {
-            if (lstIndikatorler.SelectedItems[0] != null)
+            if (lstIndikatorler.SelectedItems.Count != 0)
             {
                 for (int i = 0; i < Indikatorler.Count; i++)
                 {

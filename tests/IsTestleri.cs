@@ -188,6 +188,9 @@ namespace PCDEMO.Tests
                 Yardimci.Cagir(f, "lstIndikatorler_Click", f, EventArgs.Empty);
                 Assert.Equal("7", no.Text);
                 Assert.Equal("Yedi", isim.Text);
+                liste.Items[1].Selected = false;
+                Yardimci.Cagir(f, "lstIndikatorler_Click", f, EventArgs.Empty);
+                Assert.Equal("7", no.Text);
 
                 no.Text = "3";
                 Tikla(f.btnSil);
