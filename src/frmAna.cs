@@ -114,7 +114,7 @@ namespace PCDEMO
                 if (Program.icozumle != null)
                     Program.icozumle.Protokol.onPaketGrupGeldi += Protokol_onPaketGeldi;
                 else
-                    btnOku.Enabled = btnKanitRapor.Enabled = false;
+                    btnOku.Enabled = btnKanitRapor.Enabled = TmenuProtokol.Enabled = false;
 
                 ThreadStart slave = new ThreadStart(UIGuncelle);
                 uiThread = new Thread(slave);

@@ -97,6 +97,7 @@ namespace PCDEMO
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "frmAyikla";
             this.Text = "Ayikla";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmAyikla_FormClosed);
             this.ResumeLayout(false);
 
         }

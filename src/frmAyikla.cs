@@ -10,9 +10,21 @@ namespace PCDEMO
         {
             InitializeComponent();
             // Subscribing in the constructor logs messages raised before the form is first shown.
-            Program.icozumle.Protokol.onHataOldu += new global::IndikatorCozumleyici.cProtokol.HataOlduDelegate(HataYaz);
-            Program.icozumle.Protokol.onUyariAl += new global::IndikatorCozumleyici.cProtokol.UyariAlDelegate(UyariYaz);
+            if (Program.icozumle != null)
+            {
+                Program.icozumle.Protokol.onHataOldu += new global::IndikatorCozumleyici.cProtokol.HataOlduDelegate(HataYaz);
+                Program.icozumle.Protokol.onUyariAl += new global::IndikatorCozumleyici.cProtokol.UyariAlDelegate(UyariYaz);
+            }
 
+        }
+
+        private void frmAyikla_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (Program.icozumle != null)
+            {
+                Program.icozumle.Protokol.onHataOldu -= HataYaz;
+                Program.icozumle.Protokol.onUyariAl -= UyariYaz;
+            }
         }
 
         private void btnKapat_Click(object sender, EventArgs e)

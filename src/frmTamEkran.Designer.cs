@@ -107,6 +107,7 @@ namespace PCDEMO
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTamEkran_KeyDown);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Mouse_Down);
             this.Load += new System.EventHandler(this.frmTamEkran_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmTamEkran_FormClosed);
             this.cMenu.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}

@@ -46,8 +46,15 @@ namespace PCDEMO
         private void frmTamEkran_Load(object sender, EventArgs e)
         {
             Program.fana.KAGuncelle(this);
-            Program.icozumle.Protokol.onPaketGrupGeldi += new global::IndikatorCozumleyici.cProtokol.PaketGrupGeldiDelegate(Protokol_onPaketGrupGeldi);
+            if (Program.icozumle != null)
+                Program.icozumle.Protokol.onPaketGrupGeldi += new global::IndikatorCozumleyici.cProtokol.PaketGrupGeldiDelegate(Protokol_onPaketGrupGeldi);
 
+        }
+
+        private void frmTamEkran_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (Program.icozumle != null)
+                Program.icozumle.Protokol.onPaketGrupGeldi -= Protokol_onPaketGrupGeldi;
         }
 
         void Protokol_onPaketGrupGeldi(object sender, EventArgs e)

@@ -242,6 +242,11 @@ namespace PCDEMO.Tests
                 Assert.True(Program.icozumle.Protokol.IDKontrol);
                 Assert.True(Program.icozumle.Protokol.ChecksumKontrol);
             }
+            using (Oturum o = new Oturum(port: null))
+            {
+                Tikla(o.Al<ToolStripItem>("TmenuProtokol"));
+                Assert.Empty(Application.OpenForms.OfType<frmProtokol>());
+            }
         }
 
         [Fact]
@@ -335,6 +340,13 @@ namespace PCDEMO.Tests
                 Application.DoEvents();
                 Assert.True(o.Ana.Visible);
                 Assert.Empty(Application.OpenForms.OfType<frmTamEkran>());
+                Delegate dinleyenler = Yardimci.Al<Delegate>(Program.icozumle.Protokol, "onPaketGrupGeldi");
+                Assert.Same(o.Ana, Assert.Single(dinleyenler.GetInvocationList()).Target);
+            }
+            using (Oturum o = new Oturum(port: null))
+            {
+                Tikla(o.Al<ToolStripItem>("Tmenu_Tamekran"));
+                Assert.Single(Application.OpenForms.OfType<frmTamEkran>());
             }
         }
 
@@ -432,6 +444,11 @@ namespace PCDEMO.Tests
                 Assert.Equal(1, liste.Items[1].ImageIndex);
                 Assert.Equal("Tanınmayan satır: X9 bilinmeyen", liste.Items[1].SubItems[1].Text);
                 Assert.Equal(2, f.Controls.OfType<ListView>().Single().SmallImageList.Images.Count);
+            }
+            using (Oturum o = new Oturum(port: null))
+            {
+                Yardimci.Cagir(o.Ana, "frmAna_KeyDown", o.Ana, new KeyEventArgs(Keys.Alt | Keys.D));
+                Assert.Single(Application.OpenForms.OfType<frmAyikla>());
             }
         }
 
