@@ -460,8 +460,8 @@ namespace PCDEMO
         }
         private void frmEkran_Paint(object sender, PaintEventArgs e)
         {
-            System.Drawing.Drawing2D.LinearGradientBrush lineer = new System.Drawing.Drawing2D.LinearGradientBrush(this.ClientRectangle, Color.MidnightBlue, Color.Coral, System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal);
-            e.Graphics.FillRectangle(lineer, this.ClientRectangle);
+            using (System.Drawing.Drawing2D.LinearGradientBrush lineer = new System.Drawing.Drawing2D.LinearGradientBrush(this.ClientRectangle, Color.MidnightBlue, Color.Coral, System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal))
+                e.Graphics.FillRectangle(lineer, this.ClientRectangle);
                         
         }
         private void protokolToolStripMenuItem_Click(object sender, EventArgs e)

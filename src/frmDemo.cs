@@ -75,8 +75,8 @@ namespace PCDEMO
 
         private void frmDemo_Paint(object sender, PaintEventArgs e)
         {
-            System.Drawing.Drawing2D.LinearGradientBrush firca = new System.Drawing.Drawing2D.LinearGradientBrush(this.ClientRectangle, System.Drawing.Color.MidnightBlue, System.Drawing.Color.Coral, System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal);
-            e.Graphics.FillRectangle(firca, this.ClientRectangle);
+            using (System.Drawing.Drawing2D.LinearGradientBrush firca = new System.Drawing.Drawing2D.LinearGradientBrush(this.ClientRectangle, System.Drawing.Color.MidnightBlue, System.Drawing.Color.Coral, System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal))
+                e.Graphics.FillRectangle(firca, this.ClientRectangle);
         }
     }
 }

@@ -209,14 +209,14 @@ namespace PCDEMO
 
         private void frmProtokol_Paint(object sender, PaintEventArgs e)
         {
-            System.Drawing.Drawing2D.LinearGradientBrush oBrush = new System.Drawing.Drawing2D.LinearGradientBrush(
+            using (System.Drawing.Drawing2D.LinearGradientBrush oBrush = new System.Drawing.Drawing2D.LinearGradientBrush(
              this.ClientRectangle,
              System.Drawing.Color.MidnightBlue,
              System.Drawing.Color.Coral,
              System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal
-             );
+             ))
 
-            e.Graphics.FillRectangle(oBrush, this.ClientRectangle);
+                e.Graphics.FillRectangle(oBrush, this.ClientRectangle);
         }
 
         private void frmProtokol_FormClosing(object sender, FormClosingEventArgs e)
@@ -242,13 +242,15 @@ namespace PCDEMO
         {
             FileInfo current_directory = new FileInfo(Assembly.GetExecutingAssembly().Location);
 
-            OpenFileDialog dlg = new OpenFileDialog();
-            dlg.Filter = "xml dosyaları|*.xml";
-            dlg.InitialDirectory = current_directory.DirectoryName;
-            if (dlg.ShowDialog() == DialogResult.Cancel)
-                return;
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Filter = "xml dosyaları|*.xml";
+                dlg.InitialDirectory = current_directory.DirectoryName;
+                if (dlg.ShowDialog() == DialogResult.Cancel)
+                    return;
             
-            Program.mysetting.ProtokolDosyasi = dlg.FileName;
+                Program.mysetting.ProtokolDosyasi = dlg.FileName;
+            }
             Program.mysetting.Save();
             Genel.TEMGenel_THIS.ShowNotifyMessage("Protokol dosyası alındı. Yeni ayarın etkili olması için programı kapatıp tekrar açın.","Bilgi");
             

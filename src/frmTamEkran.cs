@@ -92,8 +92,8 @@ namespace PCDEMO
         {
             // The brush is sized to the current ClientRectangle, so the gradient always spans the
             // whole window after a resize.
-            System.Drawing.Drawing2D.LinearGradientBrush fircaM = new System.Drawing.Drawing2D.LinearGradientBrush(this.ClientRectangle, System.Drawing.Color.MidnightBlue, System.Drawing.Color.Coral, System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal);
-            e.Graphics.FillRectangle(fircaM, this.ClientRectangle);
+            using (System.Drawing.Drawing2D.LinearGradientBrush fircaM = new System.Drawing.Drawing2D.LinearGradientBrush(this.ClientRectangle, System.Drawing.Color.MidnightBlue, System.Drawing.Color.Coral, System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal))
+                e.Graphics.FillRectangle(fircaM, this.ClientRectangle);
         }
 
         private void lblDenge_MouseDoubleClick(object sender, MouseEventArgs e)
