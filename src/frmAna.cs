@@ -29,7 +29,7 @@ namespace PCDEMO
 
         Thread uiThread;
 
-        bool yeniVeriGeldi;
+        volatile bool yeniVeriGeldi;
 
         private delegate void uidelegate(Label l, string t);
         static uidelegate UIDelegate = new uidelegate(UIFunction);
@@ -279,7 +279,6 @@ namespace PCDEMO
             {    
                 foreach (IndikatorCozumleyici.cProtokol.PaketDegisken pd in p.Degiskenler)
                 {
-                    yeniVeriGeldi = true;
                     switch (pd.Tip)
                     {
                         case IndikatorCozumleyici.cProtokol.DegiskenTip.D_tip.D_durum:
@@ -319,6 +318,7 @@ namespace PCDEMO
                             dara = pd.SimdikiDeger;
                             break;                        
                     }
+                    yeniVeriGeldi = true;
                 }                
             }
             EkranYenile();
