@@ -116,8 +116,7 @@ namespace PCDEMO
                 else
                     btnOku.Enabled = btnKanitRapor.Enabled = TmenuProtokol.Enabled = false;
 
-                ThreadStart slave = new ThreadStart(UIGuncelle);
-                uiThread = new Thread(slave);
+                uiThread = new Thread(UIGuncelle);
                 uiThread.Start();
             }
             catch (Exception ex)
@@ -250,11 +249,11 @@ namespace PCDEMO
         internal void Protokol_onPaketGeldi(object sender, EventArgs e)
         {
             
-            iCharLoop++;
+            gelenGrupSayisi++;
             IndikatorCozumleyici.cProtokol.PaketGrup pg = (IndikatorCozumleyici.cProtokol.PaketGrup)sender;
             Tlabel1.Text = string.Format(
                             "[{0}] {1} {2} paket {3}",
-                            iCharLoop,
+                            gelenGrupSayisi,
                             pg.PaketSayi.ToString(),
                             pg.Ad,
                             DateTime.Now.ToString()
@@ -324,7 +323,7 @@ namespace PCDEMO
             EkranYenile();
         }
         
-        long iCharLoop = 0;
+        long gelenGrupSayisi = 0;
         private void tmrDurum_Tick(object sender, EventArgs e)
         {                        
             EkranYenile();
@@ -586,8 +585,8 @@ namespace PCDEMO
 
         private void btnTusgonder_Click(object sender, EventArgs e)
         {
-            frmTusGonder fes = new frmTusGonder();
-            fes.ShowDialog();
+            frmTusGonder ftus = new frmTusGonder();
+            ftus.ShowDialog();
         }
     }
 }
