@@ -369,7 +369,7 @@ namespace PCDEMO
                 lblDara.Tag = new Guncelleme();
                 lbld_Birim.Tag = new Guncelleme();
                 Program.PortNo = Genel.TEMGenel_THIS.TEMRegistery.ReadAppKey("Com");
-                IndikatorYukle(AppDomain.CurrentDomain.BaseDirectory + "\\indikatorler.dat");
+                IndikatorYukle(AppDomain.CurrentDomain.BaseDirectory + "\\" + Program.INDIKATORDOSYA_ADI);
                 IndikatorListesiYenile();
                 EkranYenile();
                 dosya.Yarat();

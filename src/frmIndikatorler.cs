@@ -15,7 +15,7 @@ namespace PCDEMO
         {
             Program.fana.KAGuncelle(this);
 
-            IndikatorYukle(AppDomain.CurrentDomain.BaseDirectory + "\\indikatorler.dat");
+            IndikatorYukle(AppDomain.CurrentDomain.BaseDirectory + "\\" + Program.INDIKATORDOSYA_ADI);
 
             EkranYenile();
         }
@@ -205,7 +205,7 @@ namespace PCDEMO
         private void frmIndikatorler_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Create truncates the file, so every close rewrites the whole list.
-            System.IO.Stream fs = System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + "\\indikatorler.dat", System.IO.FileMode.Create);
+            System.IO.Stream fs = System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + "\\" + Program.INDIKATORDOSYA_ADI, System.IO.FileMode.Create);
             System.Runtime.Serialization.Formatters.Binary.
                 BinaryFormatter binFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 
