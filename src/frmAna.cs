@@ -467,11 +467,13 @@ namespace PCDEMO
         {
             frmProtokol fprotokol = new frmProtokol(Program.icozumle.Protokol);
             fprotokol.ShowDialog();
+            fprotokol.Dispose();
         }
         private void haberleşmeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmPortAyar fport = new frmPortAyar();            
             fport.ShowDialog();
+            fport.Dispose();
         }
         private void DilMenu_Klik(object sender, EventArgs e)
         {
@@ -505,6 +507,7 @@ namespace PCDEMO
         {
             frmIndikatorler f = new frmIndikatorler();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnKanitRapor_Click(object sender, EventArgs e)
@@ -519,6 +522,7 @@ namespace PCDEMO
             }
             frmKanitRapor frapor = new frmKanitRapor((string)l.Tag);
             frapor.ShowDialog();
+            frapor.Dispose();
         }
 
         private void MenuItem_Click(object sender, EventArgs e)
@@ -533,6 +537,7 @@ namespace PCDEMO
         {
             frmHakkinda frm = new frmHakkinda();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void frmAna_Resize(object sender, EventArgs e)
@@ -587,6 +592,7 @@ namespace PCDEMO
         {
             frmTusGonder ftus = new frmTusGonder();
             ftus.ShowDialog();
+            ftus.Dispose();
         }
     }
 }

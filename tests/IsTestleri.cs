@@ -397,6 +397,13 @@ namespace PCDEMO.Tests
                 Tikla(f.btnRapor);
                 Assert.EndsWith(" 9.50 kg", File.ReadAllLines(dosya).Last());
                 f.Close();
+
+                // The dialog of frmAna's button is disposed once closed, not later by the finalizer (issue 18).
+                IndikatorSec(o);
+                frmKanitRapor acilan = null;
+                c.Her = () => { acilan = Application.OpenForms.OfType<frmKanitRapor>().FirstOrDefault(); if (acilan != null) acilan.Close(); };
+                Tikla(o.Al<Button>("btnKanitRapor"));
+                Assert.True(acilan.IsDisposed);
             }
         }
 
